@@ -1,0 +1,8 @@
+using System;
+
+namespace WebApplication1.Account {
+    public partial class ChangePasswordSuccess : System.Web.UI.Page {
+        protected void Page_Load(object sender, EventArgs e) {
+        }
+    }
+}

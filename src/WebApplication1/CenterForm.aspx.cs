@@ -1,0 +1,14 @@
+using System;
+using Infragistics.Web.UI;
+using Infragistics.WebUI.WebDataInput;
+using Infragistics.Web.UI.EditorControls;
+using Infragistics.Web.UI.Framework;
+using Infragistics.Web.UI.DataPresenters;
+using Infragistics.Web.UI.LayoutControls;
+
+namespace WebApplication1 {
+    public partial class CenterForm : System.Web.UI.Page {
+        protected void Page_Load(object sender, EventArgs e) {
+        }
+    }
+}

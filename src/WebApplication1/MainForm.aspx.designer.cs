@@ -1,0 +1,5 @@
+namespace WebApplication1 {
+    public partial class MainForm {
+        protected System.Web.UI.HtmlControls.HtmlHead Head1;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WebApplication1 {
+    public partial class OrderEntry {
+        protected System.Web.UI.HtmlControls.HtmlForm form1;
+        protected Infragistics.Web.UI.WebScriptManager WebScriptManager1;
+        protected Infragistics.Web.UI.LayoutControls.WebDialogWindow wbOrderNotes;
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace WebApplication1 {
+    public partial class SiteMaster : System.Web.UI.MasterPage {
+        protected void Page_Load(object sender, EventArgs e) {
+        }
+    }
+}
