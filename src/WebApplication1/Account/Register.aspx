@@ -1,0 +1,8 @@
+<%@ Page MasterPageFile="~/Site.master" Inherits="WebApplication1.Account.Register" %>
+<asp:Content ContentPlaceHolderID="MainContent" runat="server">
+    <asp:CreateUserWizard ID="RegisterUser" runat="server" OnCreatedUser="RegisterUser_CreatedUser">
+        <WizardSteps>
+            <asp:CreateUserWizardStep ID="RegisterUserWizardStep" runat="server" />
+        </WizardSteps>
+    </asp:CreateUserWizard>
+</asp:Content>

@@ -1,0 +1,1 @@
+CREATE TABLE Users (pId, Username, Password, Email, PasswordQuestion, PasswordAnswer, Comment, IsApproved, IsLockedOut, CreationDate, LastLoginDate, LastActivityDate, LastPasswordChangedDate, LastLockedOutDate, FailedPasswordAttemptCount, FailedPasswordAttemptWindowStart, FailedPasswordAnswerAttemptCount, FailedPasswordAnswerAttemptWindowStart, ApplicationName);
