@@ -10,7 +10,7 @@ namespace WebApplication1.Account {
             System.Web.Security.FormsAuthentication.SetAuthCookie(RegisterUser.UserName, false /* createPersistentCookie */);
 
             string continueUrl = RegisterUser.ContinueDestinationPageUrl;
-            if (String.IsNullOrEmpty(continueUrl)) {
+            if (String.IsNullOrEmpty(continueUrl) || !continueUrl.StartsWith("/") || continueUrl.StartsWith("//") || continueUrl.StartsWith("/\\")) {
                 continueUrl = "~/";
             }
             Response.Redirect(continueUrl);
