@@ -3,11 +3,6 @@ using System.Collections.Generic;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-namespace Infragistics.WebUI.WebDataInput { }
-namespace Infragistics.Web.UI.EditorControls { }
-namespace Infragistics.Web.UI.Framework { }
-namespace Infragistics.Web.UI.DataPresenters { }
-
 namespace Infragistics.Web.UI {
     public class WebScriptManager : ScriptManager {
     }

@@ -1,9 +1,5 @@
 using System;
 using Infragistics.Web.UI;
-using Infragistics.WebUI.WebDataInput;
-using Infragistics.Web.UI.EditorControls;
-using Infragistics.Web.UI.Framework;
-using Infragistics.Web.UI.DataPresenters;
 using Infragistics.Web.UI.LayoutControls;
 
 namespace WebApplication1 {
